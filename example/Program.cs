@@ -17,7 +17,8 @@ class EditorScreen : IOnItemSelected, IFilterListener, IProperties, ITextEditor
         Console.WriteLine($"Text: {inputText} ({colorCode}, {changeText})");
 
     static T Pick<T>(string value) where T : struct, Enum =>
-        Enum.TryParse(value, true, out T pick) && Enum.IsDefined(pick) ? pick : throw new ArgumentException($"unknown {typeof(T).Name}: {value}");
+        Enum.TryParse(value, true, out T pick) && Enum.IsDefined(pick)
+            ? pick : throw new ArgumentException($"unknown {typeof(T).Name}: {value}");
 
     static int Main(string[] args)
     {
